@@ -6,7 +6,6 @@ namespace StartupManager.com.telvirix
     [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public delegate void getAcivationStatusByAIDCompletedEventHandler(object sender, getAcivationStatusByAIDCompletedEventArgs e);
 
-    [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public class getAcivationStatusByAIDCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;

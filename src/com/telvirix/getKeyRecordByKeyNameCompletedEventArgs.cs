@@ -6,7 +6,6 @@ namespace StartupManager.com.telvirix
     [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public delegate void getKeyRecordByKeyNameCompletedEventHandler(object sender, getKeyRecordByKeyNameCompletedEventArgs e);
 
-    [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public class getKeyRecordByKeyNameCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;

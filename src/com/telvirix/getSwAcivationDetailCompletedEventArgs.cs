@@ -6,7 +6,6 @@ namespace StartupManager.com.telvirix
     [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public delegate void getSwAcivationDetailCompletedEventHandler(object sender, getSwAcivationDetailCompletedEventArgs e);
 
-    [GeneratedCode("System.Web.Services", "2.0.50727.1433")]
     public class getSwAcivationDetailCompletedEventArgs : AsyncCompletedEventArgs
     {
         private object[] results;
