@@ -21,19 +21,17 @@ namespace StartupManager
             {
                 try
                 {
-                    int num;
                     ListViewItem item = (ListViewItem) x;
                     ListViewItem item2 = (ListViewItem) y;
                     if (this.sortOrder)
                     {
-                        num = string.Compare(item.SubItems[this.col].Text, item2.SubItems[this.col].Text);
+                        return string.Compare(item.SubItems[this.col].Text, item2.SubItems[this.col].Text);
                     }
                     else
                     {
                         // Swapped operands give descending order; sortOrder true means ascending.
-                        num = string.Compare(item2.SubItems[this.col].Text, item.SubItems[this.col].Text);
+                        return string.Compare(item2.SubItems[this.col].Text, item.SubItems[this.col].Text);
                     }
-                    return num;
                 }
                 catch (ArgumentOutOfRangeException)
                 {
